@@ -454,6 +454,9 @@ namespace My3DGFXEngineWrapper
          for (int i = 0; i < 3; i++)
          {
             anElement.SetAttributeValue("pos-" + "xyz"[i], aPosition[i]);
+         }
+         for (int i = 0; i < 3; i++)
+         {
             anElement.SetAttributeValue("rot-" + "xyz"[i], aRotation[i]);
          }
       }
