@@ -128,9 +128,7 @@ namespace ModelViewer
       saveFileDialog.Filter = "XML File|*.xml|All files|*.*";
       if (saveFileDialog.ShowDialog() == DialogResult.OK)
       {
-        // CheckFileExists is a dialog option, not a test of the chosen file, so this branch
-        // depends on that setting rather than on the disk.
-        if (!saveFileDialog.CheckFileExists)
+        if (!System.IO.File.Exists(saveFileDialog.FileName))
         {
           // The writer leaves a bare root element for the engine to write into.
           System.Xml.XmlWriter aWriter = System.Xml.XmlWriter.Create(saveFileDialog.FileName);

@@ -632,6 +632,7 @@ namespace ModelViewer
 			// 
 			// myAnimNumOfFrames
 			// 
+			this.myAnimNumOfFrames.Enabled = false;
 			this.myAnimNumOfFrames.Location = new System.Drawing.Point(7, 63);
 			this.myAnimNumOfFrames.Maximum = new decimal(new int[] {
 			10000,
@@ -655,6 +656,7 @@ namespace ModelViewer
 			// 
 			// myAnimIDTextBox
 			// 
+			this.myAnimIDTextBox.Enabled = false;
 			this.myAnimIDTextBox.Location = new System.Drawing.Point(7, 19);
 			this.myAnimIDTextBox.Name = "myAnimIDTextBox";
 			this.myAnimIDTextBox.Size = new System.Drawing.Size(139, 20);

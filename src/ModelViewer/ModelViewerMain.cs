@@ -41,9 +41,8 @@ namespace ModelViewer
 		{
 			while (!ourQuitEngineThreadFlag)
 			{
-				// Elapsed.Milliseconds is only the milliseconds part of the elapsed time, 0 to
-				// 999, not the total. A frame taking 1.2 s passes 200.
-				My3DGFXEngineWrapper.EngineWrapper.GetInstance().Update(ourStopWatch.Elapsed.Milliseconds);
+				// The whole elapsed time in milliseconds: a frame taking 1.2 s passes 1200.
+				My3DGFXEngineWrapper.EngineWrapper.GetInstance().Update((float)ourStopWatch.Elapsed.TotalMilliseconds);
 				My3DGFXEngineWrapper.EngineWrapper.GetInstance().Render();
 
 				// The stopwatch is reset after Render, so the next Update receives the time of a
