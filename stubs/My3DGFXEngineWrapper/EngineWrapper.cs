@@ -376,7 +376,7 @@ namespace My3DGFXEngineWrapper
             const string path = "Data/XML/OrientationOffsets.xml";
             XDocument offsets = XDocument.Load(path);
             XElement list = offsets.Root.Element("orientation-offsets");
-            XElement offset = list.Elements("orientation-offset").FirstOrDefault(element => element.Attributes().Any() && element.FirstAttribute.Value == anID);
+            XElement offset = list.Elements("orientation-offset").FirstOrDefault(element => element.FirstAttribute?.Value == anID);
             if (offset == null)
             {
                offset = new XElement("orientation-offset", new XAttribute("id", anID));
@@ -483,7 +483,7 @@ namespace My3DGFXEngineWrapper
          }
       }
 
-      private void Told(string aCall, Action aChange, params object[] someArguments)
+      private static void Told(string aCall, Action aChange, params object[] someArguments)
       {
          lock (ourLock)
          {
@@ -492,7 +492,7 @@ namespace My3DGFXEngineWrapper
          }
       }
 
-      private void Report(string aCall, Func<string> aWork, params object[] someArguments)
+      private static void Report(string aCall, Func<string> aWork, params object[] someArguments)
       {
          lock (ourLock) Print(aCall, aWork(), someArguments);
       }
