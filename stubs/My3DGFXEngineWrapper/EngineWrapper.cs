@@ -386,7 +386,9 @@ namespace My3DGFXEngineWrapper
             {
                offset.AddFirst(new XElement("orientation"));
             }
-            WriteTransform(offset.Elements().First(), myParticlePosition, myParticleRotation);
+            XElement orientation = offset.Elements().First();
+            WriteTransform(orientation, "pos-", myParticlePosition);
+            WriteTransform(orientation, "rot-", myParticleRotation);
             offsets.Save(path);
          }), anID);
       }
@@ -430,7 +432,8 @@ namespace My3DGFXEngineWrapper
             string model = Path.GetFileName(myModelPath);
             offsets.Root.Elements("skinned-offset").Where(element => (string)element.Attribute("model") == model).Remove();
             XElement offset = new XElement("skinned-offset", new XAttribute("model", model));
-            WriteTransform(offset, mySkinnedPosition, mySkinnedRotation);
+            WriteTransform(offset, "pos-", mySkinnedPosition);
+            WriteTransform(offset, "rot-", mySkinnedRotation);
             offsets.Root.Add(offset);
             offsets.Save(aPath);
          }), aPath);
@@ -449,15 +452,11 @@ namespace My3DGFXEngineWrapper
       #endregion
 
       #region Helpers
-      private static void WriteTransform(XElement anElement, float[] aPosition, float[] aRotation)
+      private static void WriteTransform(XElement anElement, string aPrefix, float[] someValues)
       {
          for (int i = 0; i < 3; i++)
          {
-            anElement.SetAttributeValue("pos-" + "xyz"[i], aPosition[i]);
-         }
-         for (int i = 0; i < 3; i++)
-         {
-            anElement.SetAttributeValue("rot-" + "xyz"[i], aRotation[i]);
+            anElement.SetAttributeValue(aPrefix + "xyz"[i], someValues[i]);
          }
       }
 
