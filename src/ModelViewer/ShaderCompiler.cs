@@ -12,6 +12,18 @@ namespace ModelViewer
          InitializeComponent();
       }
 
+      protected override void OnFormClosing(FormClosingEventArgs e)
+      {
+         base.OnFormClosing(e);
+
+         // The main window holds this one instance and shows it on every click, so, as with the
+         // Orientation Hat, every close but a Windows shutdown only hides the window.
+         if (e.CloseReason == CloseReason.WindowsShutDown) return;
+
+         e.Cancel = true;
+         Hide();
+      }
+
       void ShaderCompiler_Load(object sender, EventArgs e)
       {
          

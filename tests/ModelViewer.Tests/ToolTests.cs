@@ -17,6 +17,9 @@ namespace ModelViewer.Tests
          File.WriteAllText(shader, "technique Plain {}");
          Click(Main, "myShaderCompilerToolStripMenuItem_Click");
          ShaderCompiler compiler = Open<ShaderCompiler>();
+         compiler.Close();
+         Click(Main, "myShaderCompilerToolStripMenuItem_Click");
+         Assert.True(compiler.Visible);
          AnswerFileDialog(shader);
          Click(compiler, "myGetShaderFilePathButton_Click");
          Assert.Equal(shader, Get<TextBox>(compiler, "myShaderToCompileTextBox").Text);
