@@ -28,18 +28,23 @@ namespace ModelViewer
         // Setting the numeric fields fires their ValueChanged handlers; this flag stops those
         // handlers from pushing half-updated values back to the engine.
         this.myIsRefreshingFlag = true;
-        // Convert.ToDecimal throws if the engine value exceeds the field's range, e.g. a rotation
-        // above 3.14 or a position beyond 1000.
-        this.myNumericUpDown_PartPosX.Value = Convert.ToDecimal(this.Position[0]);
-        this.myNumericUpDown_PartPosY.Value = Convert.ToDecimal(this.Position[1]);
-        this.myNumericUpDown_PartPosZ.Value = Convert.ToDecimal(this.Position[2]);
+        // An engine value beyond the field's range, e.g. a rotation of pi above 3.14 or a position
+        // beyond 1000, is shown at the nearest limit.
+        this.myNumericUpDown_PartPosX.Value = InFieldRange(this.myNumericUpDown_PartPosX, this.Position[0]);
+        this.myNumericUpDown_PartPosY.Value = InFieldRange(this.myNumericUpDown_PartPosY, this.Position[1]);
+        this.myNumericUpDown_PartPosZ.Value = InFieldRange(this.myNumericUpDown_PartPosZ, this.Position[2]);
 
-        this.myNumericUpDown_PartXRot.Value = Convert.ToDecimal(this.Rotation[0]);
-        this.myNumericUpDown_PartYRot.Value = Convert.ToDecimal(this.Rotation[1]);
-        this.myNumericUpDown_PartZRot.Value = Convert.ToDecimal(this.Rotation[2]);
+        this.myNumericUpDown_PartXRot.Value = InFieldRange(this.myNumericUpDown_PartXRot, this.Rotation[0]);
+        this.myNumericUpDown_PartYRot.Value = InFieldRange(this.myNumericUpDown_PartYRot, this.Rotation[1]);
+        this.myNumericUpDown_PartZRot.Value = InFieldRange(this.myNumericUpDown_PartZRot, this.Rotation[2]);
 
         this.myIsRefreshingFlag = false;
       }
+    }
+
+    private static decimal InFieldRange(NumericUpDown aField, float aValue)
+    {
+      return Math.Max(aField.Minimum, Math.Min(aField.Maximum, Convert.ToDecimal(aValue)));
     }
 
     /// <summary>

@@ -105,6 +105,15 @@ namespace ModelViewer.Tests
          AnswerFileDialog(path);
          Click(editor, "loadToolStripMenuItem_Click");
          Assert.Equal(1.5m, Get<NumericUpDown>(editor, "myNumericUpDown_PartPosX").Value);
+
+         // A rotation of pi is beyond the field's 3.14: it shows at the limit, and edits still
+         // reach the engine.
+         File.WriteAllText(path, "<root><skinned-offset model=\"ship.dae\" pos-x=\"0\" pos-y=\"0\" pos-z=\"0\" rot-x=\"0\" rot-y=\"3.1415927\" rot-z=\"0\"/></root>");
+         AnswerFileDialog(path);
+         Click(editor, "loadToolStripMenuItem_Click");
+         Assert.Equal(3.14m, Get<NumericUpDown>(editor, "myNumericUpDown_PartYRot").Value);
+         Get<NumericUpDown>(editor, "myNumericUpDown_PartPosX").Value = 2;
+         Assert.Equal(new[] { 2f, 0, 0, 0, 3.14f, 0 }, Sent("TrySetSkinnedOffset"));
       }
 
       [Fact]
