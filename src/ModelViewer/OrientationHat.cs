@@ -307,10 +307,14 @@ namespace ModelViewer
             if (strList.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 int myindex = strList.GetSelectedIndex();
-                // This expects the last child of the chosen offset to be editor-data, with
-                // rotation as its first child and position next. That is the layout
-                // SaveEditorInfoData writes.
+                // The last child of the chosen offset is editor-data, with rotation as its first
+                // child and position next, as SaveEditorInfoData writes it. An offset that only
+                // the engine exported has none, so there is nothing to restore.
                 XmlNode editorInfoNode = orientOffsetsList[myindex].LastChild;
+                if (editorInfoNode == null || editorInfoNode.Name != "editor-data")
+                {
+                    return;
+                }
                 XmlNode particleRotations = editorInfoNode.FirstChild;
                 // Setting Value in code does not raise Scroll. That is why the number boxes are
                 // set explicitly afterwards.

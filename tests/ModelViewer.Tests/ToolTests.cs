@@ -250,6 +250,14 @@ namespace ModelViewer.Tests
          Assert.Equal(2.5m, Get<NumericUpDown>(hat, "myNumericUpDown_PartPosZ").Value);
          Assert.Equal(new[] { 1f, 0, 2.5f }, Sent("SetParticlePosition"));
          Assert.Equal(new[] { 1.57f, -0.5f, 0 }, Sent("SetParticleRotations"));
+
+         // An offset that only the engine exported has no editor-data: nothing is restored.
+         WriteOffsets("<orientation-offset id=\"gun\"><orientation rot-x=\"1\"/></orientation-offset>");
+         ClearEngine();
+         AnswerOffsetList(0);
+         Click(hat, "myLoadOrientationToolStripMenuItem_Click");
+         Assert.Equal(157, Get<TrackBar>(hat, "myTrackBar_XRotation").Value);
+         Assert.Empty(Engine());
       }
 
       [Fact]
