@@ -66,9 +66,11 @@ namespace ModelViewer
 			if (My3DGFXEngineWrapper.EngineWrapper.Create(myEngineWindow.Handle.ToInt64(), myEngineWindow.Width, myEngineWindow.Height) == false)
 			{
 				MessageBox.Show("Couldn't initialize EngineWrapper", "ERROR");
-				// Close is only requested here. The rest of Load still runs and starts the engine
-				// thread.
+				// No engine thread is started for an engine that does not exist, so closing has
+				// no loop to wait for.
+				ourEngineIsFinishedFlag = true;
 				Close();
+				return;
 			}
 
 			ourStopWatch = new Stopwatch();
