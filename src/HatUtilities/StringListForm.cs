@@ -44,6 +44,6 @@ namespace HatUtilities
       }
 
       private string mySelectedString;
-      private int mySelectedIndex;
+      private int mySelectedIndex = -1;
    }
 }

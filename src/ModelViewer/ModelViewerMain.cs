@@ -522,8 +522,14 @@ namespace ModelViewer
 		private void LoadLights(string aFileName)
 		{
 			XmlReader reader = XmlReader.Create(aFileName);
-			ReadLight(reader, "main-light", myMaskedMainX, myMaskedMainY, myMaskedMainZ, myMainLightRSlider, myMainLightGSlider, myMainLightBSlider);
-			reader.Close();
+			try
+			{
+				ReadLight(reader, "main-light", myMaskedMainX, myMaskedMainY, myMaskedMainZ, myMainLightRSlider, myMainLightGSlider, myMainLightBSlider);
+			}
+			finally
+			{
+				reader.Close();
+			}
 			// The boxes and sliders are filled first, then the values are pushed to the engine,
 			// which the assignments alone do not do.
 			ValidateAndApplyRotations(0);
