@@ -27,7 +27,7 @@ namespace ModelViewer
 		private void InitializeComponent()
 		{
             this.menuStrip = new System.Windows.Forms.MenuStrip();
-            this.loadParticleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.myLoadParticleMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.myLoadOrientationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.myExportOrientationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -62,22 +62,22 @@ namespace ModelViewer
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.loadParticleToolStripMenuItem});
+            this.fileToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(443, 24);
             this.menuStrip.TabIndex = 0;
             this.menuStrip.Text = "menuStrip1";
             // 
-            // loadParticleToolStripMenuItem
+            // fileToolStripMenuItem
             // 
-            this.loadParticleToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.myLoadParticleMenuItem,
             this.myLoadOrientationToolStripMenuItem,
             this.myExportOrientationToolStripMenuItem});
-            this.loadParticleToolStripMenuItem.Name = "loadParticleToolStripMenuItem";
-            this.loadParticleToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
-            this.loadParticleToolStripMenuItem.Text = "File";
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.fileToolStripMenuItem.Text = "File";
             // 
             // myLoadParticleMenuItem
             // 
@@ -108,7 +108,7 @@ namespace ModelViewer
             this.myTrackBar_XRotation.Name = "myTrackBar_XRotation";
             this.myTrackBar_XRotation.Size = new System.Drawing.Size(104, 45);
             this.myTrackBar_XRotation.TabIndex = 1;
-            this.myTrackBar_XRotation.Scroll += new System.EventHandler(this.myTrackBar_XPosition_Scroll);
+            this.myTrackBar_XRotation.Scroll += new System.EventHandler(this.myTrackBar_XRotation_Scroll);
             // 
             // myTrackBar_YRotation
             // 
@@ -371,7 +371,7 @@ namespace ModelViewer
 		#endregion
 
 		private MenuStrip menuStrip;
-		private System.Windows.Forms.ToolStripMenuItem loadParticleToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem myLoadParticleMenuItem;
 		private System.Windows.Forms.TrackBar myTrackBar_XRotation;
 		private System.Windows.Forms.TrackBar myTrackBar_YRotation;

@@ -75,7 +75,7 @@ namespace ModelViewer
         #endregion
 
         #region Transforms
-        void myTrackBar_XPosition_Scroll(object sender, EventArgs e)
+        void myTrackBar_XRotation_Scroll(object sender, EventArgs e)
         {
             // The track bar range is -314..314 and the number box range is -3.14..3.14, so
             // dividing by 100 keeps the two in step. Setting the box raises its ValueChanged,

@@ -140,7 +140,7 @@ namespace ModelViewer.Tests
          Assert.True(hat.Visible);
 
          Get<TrackBar>(hat, "myTrackBar_XRotation").Value = 157;
-         Click(hat, "myTrackBar_XPosition_Scroll");
+         Click(hat, "myTrackBar_XRotation_Scroll");
          Assert.Equal(1.57m, Get<NumericUpDown>(hat, "myNumericUpDown_PartXRot").Value);
          Get<NumericUpDown>(hat, "myNumericUpDown_PartZRot").Value = -0.5m;
          Assert.Equal(-50, Get<TrackBar>(hat, "myTrackBar_ZRotation").Value);
