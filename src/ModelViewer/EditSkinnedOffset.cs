@@ -20,11 +20,11 @@ namespace ModelViewer
 
     private void RefreshFormData()
     {
-      My3DGFXEngineWrapper.SkinnedOffsetStruct aData = new SkinnedOffsetStruct();
-      if (EngineWrapper.GetInstance().TryGetSkinnedOffset(aData))
+      My3DGFXEngineWrapper.SkinnedOffsetStruct data = new SkinnedOffsetStruct();
+      if (EngineWrapper.GetInstance().TryGetSkinnedOffset(data))
       {
-        this.Position = aData.pos;
-        this.Rotation = aData.rot;
+        this.Position = data.pos;
+        this.Rotation = data.rot;
         // Setting the numeric fields fires their ValueChanged handlers; this flag stops those
         // handlers from pushing half-updated values back to the engine.
         this.myIsRefreshingFlag = true;
@@ -58,10 +58,10 @@ namespace ModelViewer
         this.Rotation[0] = Convert.ToSingle(this.myNumericUpDown_PartXRot.Value);
         this.Rotation[1] = Convert.ToSingle(this.myNumericUpDown_PartYRot.Value);
         this.Rotation[2] = Convert.ToSingle(this.myNumericUpDown_PartZRot.Value);
-        My3DGFXEngineWrapper.SkinnedOffsetStruct aData = new SkinnedOffsetStruct();
-        aData.pos = this.Position;
-        aData.rot = this.Rotation;
-        EngineWrapper.GetInstance().TrySetSkinnedOffset(aData);
+        My3DGFXEngineWrapper.SkinnedOffsetStruct data = new SkinnedOffsetStruct();
+        data.pos = this.Position;
+        data.rot = this.Rotation;
+        EngineWrapper.GetInstance().TrySetSkinnedOffset(data);
       }
     }
 
@@ -127,18 +127,18 @@ namespace ModelViewer
     private void saveToolStripMenuItem_Click(object sender, EventArgs e)
     {
       System.Windows.Forms.SaveFileDialog saveFileDialog = new SaveFileDialog();
-      string aProjectDirectory = System.IO.Directory.GetCurrentDirectory();
-      aProjectDirectory += @"\data\XML\SkinnedOffsets";
-      saveFileDialog.InitialDirectory = aProjectDirectory;
+      string projectDirectory = System.IO.Directory.GetCurrentDirectory();
+      projectDirectory += @"\data\XML\SkinnedOffsets";
+      saveFileDialog.InitialDirectory = projectDirectory;
       saveFileDialog.Filter = "XML File|*.xml|All files|*.*";
       if (saveFileDialog.ShowDialog() == DialogResult.OK)
       {
         if (!System.IO.File.Exists(saveFileDialog.FileName))
         {
           // The writer leaves a bare root element for the engine to write into.
-          System.Xml.XmlWriter aWriter = System.Xml.XmlWriter.Create(saveFileDialog.FileName);
-          aWriter.WriteStartElement("root");
-          aWriter.Close();
+          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(saveFileDialog.FileName);
+          writer.WriteStartElement("root");
+          writer.Close();
         }
         EngineWrapper.GetInstance().SaveSkinnedOffset(saveFileDialog.FileName);
       }
@@ -146,14 +146,14 @@ namespace ModelViewer
 
     private void loadToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      System.Windows.Forms.OpenFileDialog saveFileDialog = new OpenFileDialog();
-      string aProjectDirectory = System.IO.Directory.GetCurrentDirectory();
-      aProjectDirectory += @"\data\XML\SkinnedOffsets";
-      saveFileDialog.InitialDirectory = aProjectDirectory;
-      saveFileDialog.Filter = "XML File|*.xml|All files|*.*";
-      if (saveFileDialog.ShowDialog() == DialogResult.OK)
+      System.Windows.Forms.OpenFileDialog openFileDialog = new OpenFileDialog();
+      string projectDirectory = System.IO.Directory.GetCurrentDirectory();
+      projectDirectory += @"\data\XML\SkinnedOffsets";
+      openFileDialog.InitialDirectory = projectDirectory;
+      openFileDialog.Filter = "XML File|*.xml|All files|*.*";
+      if (openFileDialog.ShowDialog() == DialogResult.OK)
       {
-        EngineWrapper.GetInstance().LoadSkinnedOffset(saveFileDialog.FileName);
+        EngineWrapper.GetInstance().LoadSkinnedOffset(openFileDialog.FileName);
         // The engine now holds the loaded offset, so the fields are reloaded from it.
         RefreshFormData();
       }

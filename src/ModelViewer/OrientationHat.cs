@@ -167,7 +167,7 @@ namespace ModelViewer
             System.Collections.Generic.List<string> identifierArray = new System.Collections.Generic.List<string>(); //A dynamic array to store the identifiers, to avoid using slow asking XML functions
 
             // Entry 0 is the "new offset" choice. Existing offsets are therefore shifted by one in
-            // the list, which is why a selection maps to myindex - 1.
+            // the list, which is why a selection maps to selectedIndex - 1.
             strList.AddListOption("<< new offset >>");
             identifierArray.Add("<< new offset >>");
             for (int i = 0; i < orientOffsetsList.Count; i++)
@@ -180,10 +180,10 @@ namespace ModelViewer
             {
                 //Get identifier
                 string identifier;
-                int myindex = strList.GetSelectedIndex();
+                int selectedIndex = strList.GetSelectedIndex();
                 // Index 0 asks for a fresh name. Cancelling that prompt aborts the whole export,
                 // so nothing reaches the engine or the file.
-                if (myindex == 0) //create a new offset node
+                if (selectedIndex == 0) //create a new offset node
                 {
                     EditStringForm editStrForm = new EditStringForm();
 
@@ -201,7 +201,7 @@ namespace ModelViewer
                 }
                 else
                 {
-                    identifier = orientOffsetsList[myindex - 1].Attributes[0].Value;
+                    identifier = orientOffsetsList[selectedIndex - 1].Attributes[0].Value;
                 }
 
 
@@ -306,11 +306,11 @@ namespace ModelViewer
 
             if (strList.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                int myindex = strList.GetSelectedIndex();
+                int selectedIndex = strList.GetSelectedIndex();
                 // The last child of the chosen offset is editor-data, with rotation as its first
                 // child and position next, as SaveEditorInfoData writes it. An offset that only
                 // the engine exported has none, so there is nothing to restore.
-                XmlNode editorInfoNode = orientOffsetsList[myindex].LastChild;
+                XmlNode editorInfoNode = orientOffsetsList[selectedIndex].LastChild;
                 if (editorInfoNode == null || editorInfoNode.Name != "editor-data")
                 {
                     return;
