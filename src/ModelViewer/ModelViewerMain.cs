@@ -166,7 +166,7 @@ namespace ModelViewer
 		{
 			// Delta is usually a multiple of 120 per notch. With a zoom speed of 3, one notch
 			// gives ZoomCamera(360).
-			My3DGFXEngineWrapper.EngineWrapper.GetInstance().ZoomCamera(e.Delta * (float)(Decimal)myZoomModifier.Value );
+			My3DGFXEngineWrapper.EngineWrapper.GetInstance().ZoomCamera(e.Delta * (float)myZoomModifier.Value );
 		}
 
 		/// <summary>
@@ -179,13 +179,13 @@ namespace ModelViewer
 			{
 				if (e.Button == MouseButtons.Left)
 				{
-					My3DGFXEngineWrapper.EngineWrapper.GetInstance().HeaveCamera((e.Y - myPrevMouseY) * (float)(Decimal)myDragSpeedModifier.Value );
-					My3DGFXEngineWrapper.EngineWrapper.GetInstance().StrafeCamera((e.X - myPrevMouseX) * -(float)(Decimal)myDragSpeedModifier.Value );
+					My3DGFXEngineWrapper.EngineWrapper.GetInstance().HeaveCamera((e.Y - myPrevMouseY) * (float)myDragSpeedModifier.Value );
+					My3DGFXEngineWrapper.EngineWrapper.GetInstance().StrafeCamera((e.X - myPrevMouseX) * -(float)myDragSpeedModifier.Value );
 				}
 				else if (e.Button == MouseButtons.Right)
 				{
-					My3DGFXEngineWrapper.EngineWrapper.GetInstance().PitchCamera((e.Y - myPrevMouseY) * (float)(Decimal)myDragSpeedModifier.Value);
-					My3DGFXEngineWrapper.EngineWrapper.GetInstance().YawCamera((e.X - myPrevMouseX) * (float)(Decimal)myDragSpeedModifier.Value);
+					My3DGFXEngineWrapper.EngineWrapper.GetInstance().PitchCamera((e.Y - myPrevMouseY) * (float)myDragSpeedModifier.Value);
+					My3DGFXEngineWrapper.EngineWrapper.GetInstance().YawCamera((e.X - myPrevMouseX) * (float)myDragSpeedModifier.Value);
 				}
 			}
 			else
@@ -418,9 +418,9 @@ namespace ModelViewer
 			float g = 0;
 			float b = 0;
 
-			r = Convert.ToSingle(myMainLightRSlider.Value / 1000.0f);
-			g = Convert.ToSingle(myMainLightGSlider.Value / 1000.0f);
-			b = Convert.ToSingle(myMainLightBSlider.Value / 1000.0f);
+			r = myMainLightRSlider.Value / 1000.0f;
+			g = myMainLightGSlider.Value / 1000.0f;
+			b = myMainLightBSlider.Value / 1000.0f;
 
 			My3DGFXEngineWrapper.EngineWrapper.GetInstance().ApplyLightColor(r, g, b);
 		}

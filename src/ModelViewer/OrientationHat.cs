@@ -81,17 +81,17 @@ namespace ModelViewer
             // dividing by 100 keeps the two in step. Setting the box raises its ValueChanged,
             // which writes the same value back to the bar and pushes the rotation to the engine a
             // second time.
-            myNumericUpDown_PartXRot.Value = Convert.ToDecimal(((decimal)myTrackBar_XRotation.Value / 100));
+            myNumericUpDown_PartXRot.Value = (decimal)myTrackBar_XRotation.Value / 100;
             SetParticleRotation();
         }
         void myTrackBar_YRotation_Scroll(object sender, EventArgs e)
         {
-            myNumericUpDown_PartYRot.Value = Convert.ToDecimal(((decimal)myTrackBar_YRotation.Value / 100));
+            myNumericUpDown_PartYRot.Value = (decimal)myTrackBar_YRotation.Value / 100;
             SetParticleRotation();
         }
         void myTrackBar_ZRotation_Scroll(object sender, EventArgs e)
         {
-            myNumericUpDown_PartZRot.Value = Convert.ToDecimal(((decimal)myTrackBar_ZRotation.Value / 100));
+            myNumericUpDown_PartZRot.Value = (decimal)myTrackBar_ZRotation.Value / 100;
             SetParticleRotation();
         }
         private void SetParticleRotation()
@@ -322,9 +322,9 @@ namespace ModelViewer
                 myTrackBar_YRotation.Value = int.Parse(particleRotations.Attributes["y"].Value);
                 myTrackBar_ZRotation.Value = int.Parse(particleRotations.Attributes["z"].Value);
 
-                myNumericUpDown_PartXRot.Value = Convert.ToDecimal(((decimal)myTrackBar_XRotation.Value / 100));
-                myNumericUpDown_PartYRot.Value = Convert.ToDecimal(((decimal)myTrackBar_YRotation.Value / 100));
-                myNumericUpDown_PartZRot.Value = Convert.ToDecimal(((decimal)myTrackBar_ZRotation.Value / 100));
+                myNumericUpDown_PartXRot.Value = (decimal)myTrackBar_XRotation.Value / 100;
+                myNumericUpDown_PartYRot.Value = (decimal)myTrackBar_YRotation.Value / 100;
+                myNumericUpDown_PartZRot.Value = (decimal)myTrackBar_ZRotation.Value / 100;
 
                 XmlNode particlePositions = particleRotations.NextSibling;
                 // Reading divides by 1000, the inverse of the save. Each assignment raises

@@ -95,10 +95,10 @@ namespace ModelViewer
             // Each shader counts as two steps, release then debug. With 3 shaders the label shows
             // 0, 16, 33, 50, 66 and 83%; it never reaches 100, and the last compile sets it to
             // "Done".
-            float percentage = (float)i / (float)(listOfShaders.Count * 2);
+            float percentage = (float)i / (listOfShaders.Count * 2);
             RunCompile("Compiling All " + ((int)(percentage * 100)).ToString() + "%", shader.DirectoryName + @"\" + shader.Name, false);
             ++i;
-            percentage = (float)i / (float)(listOfShaders.Count * 2);
+            percentage = (float)i / (listOfShaders.Count * 2);
             RunCompile("Compiling All " + ((int)(percentage * 100)).ToString() + "%", shader.DirectoryName + @"\" + shader.Name, true);
             ++i;
          }

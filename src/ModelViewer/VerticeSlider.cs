@@ -9,15 +9,15 @@ namespace ModelViewer
       {
          InitializeComponent();
 
-         myNumericUpDown1.Minimum = (decimal)0;
+         myNumericUpDown1.Minimum = 0;
          myTrackBar1.Minimum = 0;
 
-         myNumericUpDown1.Maximum = (decimal)aMaxAmountOfVertices;
+         myNumericUpDown1.Maximum = aMaxAmountOfVertices;
          myTrackBar1.Maximum = aMaxAmountOfVertices;
 
          // The maxima are set first so this value stays in range. Setting it raises ValueChanged,
          // which syncs the trackbar and calls InitBones: a maximum of 9 gives 4.
-         myNumericUpDown1.Value   = (decimal)(aMaxAmountOfVertices/2);
+         myNumericUpDown1.Value   = aMaxAmountOfVertices/2;
       }
 
       public int Vertice { get; set; }
